@@ -23,6 +23,23 @@ namespace ASP
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control102() {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "lblstartperiod";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control102);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control102(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label Target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
+            Target.Text = System.Convert.ToString(this.Eval("start_period"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control103(System.Web.UI.WebControls.TableItemStyle __ctrl) {
 
             // Cells in this column are centred both ways.
@@ -2206,6 +2223,91 @@ namespace ASP
 
 
 
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Panel __BuildControlpnlSettings() {
+            System.Web.UI.WebControls.Panel __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Panel();
+            this.pnlSettings = __ctrl;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "pnlSettings";
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControllblrecord();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+            System.Web.UI.WebControls.DropDownList __ctrl2;
+            __ctrl2 = this.__BuildControlDropDownListpage();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+            System.Web.UI.WebControls.Label __ctrl3;
+            __ctrl3 = this.__BuildControllblpage();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+            System.Web.UI.WebControls.TextBox __ctrl4;
+            __ctrl4 = this.__BuildControlTextBoxother();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl5;
+            __ctrl5 = this.__BuildControlFilteredTextBoxExtender1();
+            __parser.AddParsedSubObject(__ctrl5);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+            System.Web.UI.WebControls.Label __ctrl6;
+            __ctrl6 = this.__BuildControlButtontotal();
+            __parser.AddParsedSubObject(__ctrl6);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.HiddenField __BuildControlhfcon() {
+            System.Web.UI.WebControls.HiddenField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.HiddenField();
+            this.hfcon = __ctrl;
+            __ctrl.ID = "hfcon";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.HiddenField __BuildControlhfphoto() {
+            System.Web.UI.WebControls.HiddenField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.HiddenField();
+            this.hfphoto = __ctrl;
+            __ctrl.ID = "hfphoto";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.ModalPopupExtender __BuildControlModalPopupExtender2() {
+            AjaxControlToolkit.ModalPopupExtender __ctrl;
+            __ctrl = new AjaxControlToolkit.ModalPopupExtender();
+            this.ModalPopupExtender2 = __ctrl;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ModalPopupExtender2";
+            __ctrl.TargetControlID = "hfcon";
+            __ctrl.PopupControlID = "pnldeleterecord";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Panel __BuildControlpnldeleterecord() {
+            System.Web.UI.WebControls.Panel __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Panel();
+            this.pnldeleterecord = __ctrl;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "pnldeleterecord";
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.PlaceHolder __BuildControlplaceholder1() {
+            System.Web.UI.WebControls.PlaceHolder __ctrl;
+            __ctrl = new System.Web.UI.WebControls.PlaceHolder();
+            this.placeholder1 = __ctrl;
+            __ctrl.ID = "placeholder1";
             return __ctrl;
         }
     }

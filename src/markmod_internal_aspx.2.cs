@@ -742,5 +742,495 @@ namespace ASP
             __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control48()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control49), null);
+            this.__BuildControl__control51(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control54()
+        {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblmaxmark";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control54);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control54(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("max_mark"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control53(System.Web.UI.Control __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control54();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control55(System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control52()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control53), null);
+            __ctrl.HeaderText = "Max Mark";
+            this.__BuildControl__control55(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control59()
+        {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblminmark";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control59);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control59(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("min_mark"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control58(System.Web.UI.Control __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control59();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control60(System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control57()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control58), null);
+            __ctrl.HeaderText = "Min Mark";
+            this.__BuildControl__control60(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control64()
+        {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblexamdate";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control64);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control64(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("exam_date"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control63(System.Web.UI.Control __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control64();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control65(System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control62()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control63), null);
+            __ctrl.HeaderText = "Exam Date";
+            this.__BuildControl__control65(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control69()
+        {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblgroup";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control69);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control69(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("group_name"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control68(System.Web.UI.Control __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control69();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control70(System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control67()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control68), null);
+            __ctrl.HeaderText = "Group";
+            this.__BuildControl__control70(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control74()
+        {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblstaff";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control74);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control74(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("staff_name"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control73(System.Web.UI.Control __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control74();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control75(System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control72()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control73), null);
+            __ctrl.HeaderText = "Staff";
+            this.__BuildControl__control75(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control79()
+        {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblentrydate";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control79);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control79(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("entry_date"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control78(System.Web.UI.Control __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control79();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control80(System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control77()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control78), null);
+            __ctrl.HeaderText = "Entry Date";
+            this.__BuildControl__control80(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control84()
+        {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblstudents";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control84);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control84(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("students"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control83(System.Web.UI.Control __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control84();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control85(System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control82()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control83), null);
+            __ctrl.HeaderText = "Students";
+            this.__BuildControl__control85(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control89()
+        {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblentered";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control89);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control89(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("entered"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control88(System.Web.UI.Control __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control89();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control90(System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control87()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control88), null);
+            __ctrl.HeaderText = "Entered";
+            this.__BuildControl__control90(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control94()
+        {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblabsent";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control94);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control94(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("absent"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control93(System.Web.UI.Control __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control94();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control95(System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control92()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control93), null);
+            __ctrl.HeaderText = "Absent";
+            this.__BuildControl__control95(__ctrl.ItemStyle);
+            return __ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControl__control98()
+        {
+            System.Web.UI.WebControls.Label __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Label();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lblretests";
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control98);
+            return __ctrl;
+        }
+
+        public void __DataBinding__control98(object sender, System.EventArgs e)
+        {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("retests"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control97(System.Web.UI.Control __ctrl)
+        {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
+            System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control98();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control99(System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control96()
+        {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control97), null);
+            __ctrl.HeaderText = "Re-Test";
+            this.__BuildControl__control99(__ctrl.ItemStyle);
+            return __ctrl;
+        }
     }
 }

@@ -13,6 +13,361 @@ namespace ASP {
     public partial class markmod_internal_aspx : Internal, System.Web.IHttpHandler {
         
         [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbltsthead1() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lbltsthead1 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lbltsthead1";
+            ctrl.Visible = true;
+            ctrl.ForeColor = System.Drawing.Color.Navy;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbltsthead2() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lbltsthead2 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lbltsthead2";
+            ctrl.Visible = true;
+            ctrl.ForeColor = System.Drawing.Color.Navy;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbltsthead3() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lbltsthead3 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lbltsthead3";
+            ctrl.Visible = true;
+            ctrl.ForeColor = System.Drawing.Color.Navy;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbltsthead4() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lbltsthead4 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lbltsthead4";
+            ctrl.Visible = true;
+            ctrl.ForeColor = System.Drawing.Color.Navy;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblmi() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lblmi = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblmi";
+            ctrl.Visible = true;
+            ctrl.Text = "Minimum Mark:";
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblmi1() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lblmi1 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblmi1";
+            ctrl.Visible = true;
+            ctrl.Text = "Minimum Mark:";
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblmi2() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lblmi2 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblmi2";
+            ctrl.Visible = true;
+            ctrl.Text = "Minimum Mark:";
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblmi3() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lblmi3 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblmi3";
+            ctrl.Visible = true;
+            ctrl.Text = "Minimum Mark:";
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControltextboxmin() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.textboxmin = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "textboxmin";
+            ctrl.Visible = true;
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControltextboxmin1() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.textboxmin1 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "textboxmin1";
+            ctrl.Visible = true;
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControltextboxmin2() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.textboxmin2 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "textboxmin2";
+            ctrl.Visible = true;
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControltextboxmin3() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.textboxmin3 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "textboxmin3";
+            ctrl.Visible = true;
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblmk() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lblmk = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblmk";
+            ctrl.Visible = true;
+            ctrl.Text = "Maximum Mark:";
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblmk1() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lblmk1 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblmk1";
+            ctrl.Visible = true;
+            ctrl.Text = "Maximum Mark:";
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblmk2() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lblmk2 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblmk2";
+            ctrl.Visible = true;
+            ctrl.Text = "Maximum Mark:";
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControltxttestbox() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.txttestbox = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txttestbox";
+            ctrl.Visible = true;
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControltxttestbox1() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.txttestbox1 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txttestbox1";
+            ctrl.Visible = true;
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControltxttestbox2() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.txttestbox2 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "txttestbox2";
+            ctrl.Visible = true;
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.ForeColor = System.Drawing.Color.Maroon;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControlLabel2() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.Label2 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "Label2";
+            ctrl.Text = "Mark Entry";
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblnote2() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lblnote2 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblnote2";
+            ctrl.Text = "AB - Absent";
+            ctrl.ForeColor = System.Drawing.Color.Red;
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblNote3() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lblNote3 = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblNote3";
+            ctrl.Text = "Marks above the maximum mark are not saved";
+            ctrl.ForeColor = System.Drawing.Color.Red;
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbltab() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lbltab = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lbltab";
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblsubtstdet() {
+            System.Web.UI.WebControls.Label ctrl;
+            ctrl = new System.Web.UI.WebControls.Label();
+            this.lblsubtstdet = ctrl;
+            ctrl.ApplyStyleSheetSkin(this);
+            ctrl.ID = "lblsubtstdet";
+            ctrl.ForeColor = System.Drawing.Color.Navy;
+            ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            ctrl.Font.Bold = true;
+            return ctrl;
+        }
+
+        [DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblmk3() {
             System.Web.UI.WebControls.Label ctrl;
             ctrl = new System.Web.UI.WebControls.Label();

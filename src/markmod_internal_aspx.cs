@@ -62,6 +62,21 @@ namespace ASP {
             this.Server.ScriptTimeout = 30000000;
         }
         [System.Diagnostics.DebuggerNonUserCode()]
+        private void @__BuildControlTree(markmod_internal_aspx @__ctrl) {
+            @__ctrl.MasterPageFile = "~/MarkMod/CAMSubSiteMaster.master";
+            @__ctrl.AddContentTemplate("head", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent1)));
+            @__ctrl.AddContentTemplate("MainContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent2)));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.markmod_internal_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(global::ASP.markmod_internal_aspx.@__fileDependencies);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
             // The content area renders through __RenderContent1 and not through child controls, so
             // its output depends on the resource offsets used there.
