@@ -370,7 +370,8 @@ public partial class Internal : System.Web.UI.Page
     protected void chkretest_CheckedChanged(object sender, EventArgs e)
     {
         lblRetestMin.Visible = txt_RetestMin.Visible = chkretest.Checked;
-        if (chkretest.Checked)
+        // Ticked together with Use Test Group, whose tick posted the form, Re-Test gives way to it.
+        if (chkretest.Checked && Request.Form["__EVENTTARGET"] != chkGrp.UniqueID)
         {
             chkGrp.Checked = ddlGrp.Enabled = false;
             ddlGrp.Items.Clear();

@@ -124,8 +124,14 @@ namespace CamEntry.Tests
         /// <summary>The text of the element with this server ID, or null when it is not rendered.</summary>
         public string Text(string id)
         {
-            Match match = Regex.Match(Html, "id=\"ctl00_MainContent_" + Regex.Escape(id) + "\"[^>]*>(.*?)</", RegexOptions.Singleline);
-            return match.Success ? WebUtility.HtmlDecode(match.Groups[1].Value).Trim() : null;
+            Match match = Regex.Match(Html, "id=\"ctl00_MainContent_" + Regex.Escape(id) + "(_\\d+)?\"[^>]*>(.*?)</", RegexOptions.Singleline);
+            return match.Success ? WebUtility.HtmlDecode(match.Groups[2].Value).Trim() : null;
+        }
+
+        /// <summary>The tag of the input with this server ID (Mono adds the row index to IDs in grid rows).</summary>
+        public string Input(string id)
+        {
+            return Regex.Match(Html, "<input[^>]*id=\"ctl00_MainContent_" + Regex.Escape(id) + "(_\\d+)?\"[^>]*>").Value;
         }
 
         /// <summary>The options of a list as value=text.</summary>
