@@ -484,6 +484,10 @@ public partial class Internal : System.Web.UI.Page
                 GridView3.HeaderRow.Cells[5 + i].Text = names[i];
         }
         GridView3.Columns[15].Visible = chkretest.Checked;
+        // The rows of this binding were made before the columns changed, so their cells follow here.
+        foreach (GridViewRow row in new[] { GridView3.HeaderRow }.Concat(GridView3.Rows.Cast<GridViewRow>()))
+            for (int i = 5; i < 16; i++)
+                row.Cells[i].Visible = GridView3.Columns[i].Visible;
     }
 
     protected void gridview3_OnRowDataBound(object sender, GridViewRowEventArgs e)

@@ -95,7 +95,7 @@ namespace CamEntry.Tests
             fields["__EVENTARGUMENT"] = "";
             for (int i = 0; i < changes.Length; i += 2)
             {
-                string name = changes[i].Contains("$") || changes[i].StartsWith("__") ? changes[i] : Prefix + changes[i];
+                string name = changes[i].StartsWith("ctl00$") || changes[i].StartsWith("__") ? changes[i] : Prefix + changes[i];
                 if (changes[i + 1] == null)
                     fields.Remove(name);
                 else

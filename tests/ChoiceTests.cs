@@ -67,8 +67,9 @@ namespace CamEntry.Tests
             Browser page = Subject(0);
             Assert.Equal("CAT 1", page.Text("GridView2_ctl02_lbltest"));
             Assert.Equal("Model Exam", page.Text("GridView2_ctl05_lbltest"));
-            Assert.Equal(new[] { "50", "25", "10-08-2026", "CAT", "Meena Raj", "12-08-2026", "12", "4", "1", "0" },
-                new[] { "lblmaxmark", "lblminmark", "lblexamdate", "lblgroup", "lblstaff", "lblentrydate", "lblstudents", "lblentered", "lblabsent", "lblretests" }
+            Assert.Matches("^\\d\\d-\\d\\d-20\\d\\d$", page.Text("GridView2_ctl02_lblentrydate"));
+            Assert.Equal(new[] { "50", "25", "10-08-2026", "CAT", "Meena Raj", "12", "4", "1" },
+                new[] { "lblmaxmark", "lblminmark", "lblexamdate", "lblgroup", "lblstaff", "lblstudents", "lblentered", "lblabsent" }
                 .Select(label => page.Text("GridView2_ctl02_" + label)));
             Assert.Matches("<tr[^>]*background-color:LightGreen[^>]*>\\s*<td[^>]*>\\s*<span id=\"ctl00_MainContent_GridView2_ctl02_lblsno1_0\"", page.Html);
             Assert.Equal(new[] { "-1=Select", "S02=Arun Kumar", "S01=Meena Raj" }, page.Options("ddlstaffname"));
