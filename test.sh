@@ -15,7 +15,7 @@ for i in $(seq 1 600); do
     sleep 1
 done
 dotnet build tests/Tests.csproj -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
-mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Tests.dll -noshadow | tee "$RUN_DIR/tests.out"
+mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Tests.dll -noshadow | tee "$RUN_DIR/tests.out"
 status=${PIPESTATUS[0]}
 total=$(grep -oE 'Total: [0-9]+' "$RUN_DIR/tests.out" | grep -oE '[0-9]+' || echo 0)
 failed=$(( $(grep -oE 'Errors: [0-9]+' "$RUN_DIR/tests.out" | grep -oE '[0-9]+' || echo 1) + $(grep -oE 'Failed: [0-9]+' "$RUN_DIR/tests.out" | grep -oE '[0-9]+' || echo 0) ))

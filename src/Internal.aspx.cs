@@ -410,6 +410,12 @@ public partial class Internal : System.Web.UI.Page
         return Select("select e.exam_code, c.criteria, c.max_mark, c.min_mark, c.exam_date from exam_type e join criteria c on c.criteria_no = e.criteria_no where e.exam_code = any(@p0) order by c.criteria_no", ShownExams);
     }
 
+    /// <summary>The name of the i-th of a numbered set of fields or boxes: test, test1, test2, ...</summary>
+    private static string Numbered(string name, int i)
+    {
+        return i == 0 ? name : name + i;
+    }
+
     private static string MarkText(object mark)
     {
         return mark == DBNull.Value ? "" : (decimal)mark == -1 ? "AB" : ((decimal)mark).ToString(Invariant);
@@ -424,25 +430,23 @@ public partial class Internal : System.Web.UI.Page
             + " from registration r, subject s where r.batch_year = @p0 and r.degree_code = @p1 and r.sections = @p2 and s.subject_no = @p4 order by r.roll_no",
             Batch, DegreeCode, Section, Semester, SubjectNo);
         List<DataRow> shown = tests.AsEnumerable().ToList();
-        sheet.Columns.Add("examcode").DefaultValue = string.Join(",", shown.Select(test => test["exam_code"]));
-        sheet.Columns.Add("maxmrk").DefaultValue = string.Join(",", shown.Select(test => MarkText(test["max_mark"])));
-        sheet.Columns.Add("minmrk").DefaultValue = string.Join(",", shown.Select(test => MarkText(test["min_mark"])));
-        for (int i = 0; i < 10; i++)
-            sheet.Columns.Add(i == 0 ? "test" : "test" + i).DefaultValue = "";
-        sheet.Columns.Add("retest").DefaultValue = "";
-        foreach (DataColumn column in sheet.Columns)
-            column.ReadOnly = false;
-        Dictionary<string, DataRow> byRoll = sheet.AsEnumerable().ToDictionary(row => (string)row["rollno"]);
+        string[] joined = { string.Join(",", shown.Select(test => test["exam_code"])), string.Join(",", shown.Select(test => MarkText(test["max_mark"]))), string.Join(",", shown.Select(test => MarkText(test["min_mark"]))) };
+        foreach (string column in new[] { "examcode", "maxmrk", "minmrk", "retest" }.Concat(Enumerable.Range(0, 10).Select(i => Numbered("test", i))))
+            sheet.Columns.Add(column);
         foreach (DataRow row in sheet.Rows)
-            foreach (string column in new[] { "examcode", "maxmrk", "minmrk", "test", "test1", "test2", "test3", "test4", "test5", "test6", "test7", "test8", "test9", "retest" })
-                row[column] = sheet.Columns[column].DefaultValue;
+        {
+            row["examcode"] = joined[0];
+            row["maxmrk"] = joined[1];
+            row["minmrk"] = joined[2];
+        }
+        Dictionary<string, DataRow> byRoll = sheet.AsEnumerable().ToDictionary(row => (string)row["rollno"]);
         foreach (DataRow mark in Select("select exam_code, roll_no, marks_obtained, retest_marks from result where exam_code = any(@p0)", ShownExams).Rows)
         {
             DataRow row;
             if (!byRoll.TryGetValue((string)mark["roll_no"], out row))
                 continue;
             int index = Array.IndexOf(ShownExams, (int)mark["exam_code"]);
-            row[index == 0 ? "test" : "test" + index] = MarkText(mark["marks_obtained"]);
+            row[Numbered("test", index)] = MarkText(mark["marks_obtained"]);
             if (index == 0)
                 row["retest"] = MarkText(mark["retest_marks"]);
         }
@@ -494,7 +498,7 @@ public partial class Internal : System.Web.UI.Page
     {
         if (e.Row.RowType != DataControlRowType.DataRow || !chkretest.Checked)
             return;
-        string first = (string)DataBinder.Eval(e.Row.DataItem, "test");
+        string first = Convert.ToString(DataBinder.Eval(e.Row.DataItem, "test"), Invariant);
         decimal mark, minimum = decimal.Parse(txt_RetestMin.Text, NumberStyles.Number, Invariant);
         e.Row.FindControl("txtretest").Visible = first == "AB" || (decimal.TryParse(first, NumberStyles.Number, Invariant, out mark) && mark < minimum);
     }
@@ -559,7 +563,7 @@ public partial class Internal : System.Web.UI.Page
             for (int i = 0; i < tests.Rows.Count; i++)
             {
                 decimal? mark;
-                bool ok = ParseMark(((TextBox)row.FindControl(i == 0 ? "txttest" : "txttest" + i)).Text, (decimal)tests.Rows[i]["max_mark"], true, out mark);
+                bool ok = ParseMark(((TextBox)row.FindControl(Numbered("txttest", i))).Text, (decimal)tests.Rows[i]["max_mark"], true, out mark);
                 marks[i][roll] = mark;
                 if (i == 0)
                     row.FindControl("lblmaxval").Visible = !ok;
@@ -654,7 +658,7 @@ public partial class Internal : System.Web.UI.Page
         {
             IRow row = sheet.CreateRow(r + 1);
             for (int i = 0; i < titles.Length; i++)
-                row.CreateCell(i).SetCellValue(Convert.ToString(marks.Rows[r][i < 3 ? new[] { "rollno", "regno", "studname" }[i] : i == 3 ? "test" : "test" + (i - 3)], Invariant));
+                row.CreateCell(i).SetCellValue(Convert.ToString(marks.Rows[r][i < 3 ? new[] { "rollno", "regno", "studname" }[i] : Numbered("test", i - 3)], Invariant));
         }
         using (MemoryStream stream = new MemoryStream())
         {

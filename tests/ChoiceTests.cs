@@ -103,7 +103,7 @@ namespace CamEntry.Tests
         [Fact]
         public void MarkAttendanceShowsThePeriodColumns()
         {
-            Browser page = Subject(0).Change("chkmarkattendance", "on");
+            Browser page = Subject(0).Change("chkmarkattendance", "on").Post();
             Assert.Equal("1", page.Text("GridView2_ctl02_lblstartperiod"));
             Assert.Equal("2", page.Text("GridView2_ctl02_lblendperiod"));
             page.Change("chkmarkattendance", null);
