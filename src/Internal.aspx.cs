@@ -499,8 +499,9 @@ public partial class Internal : System.Web.UI.Page
         if (e.Row.RowType != DataControlRowType.DataRow || !chkretest.Checked)
             return;
         string first = Convert.ToString(DataBinder.Eval(e.Row.DataItem, "test"), Invariant);
-        decimal mark, minimum = decimal.Parse(txt_RetestMin.Text, NumberStyles.Number, Invariant);
-        e.Row.FindControl("txtretest").Visible = first == "AB" || (decimal.TryParse(first, NumberStyles.Number, Invariant, out mark) && mark < minimum);
+        decimal mark, minimum;
+        e.Row.FindControl("txtretest").Visible = first == "AB" || (decimal.TryParse(txt_RetestMin.Text, NumberStyles.Number, Invariant, out minimum)
+            && decimal.TryParse(first, NumberStyles.Number, Invariant, out mark) && mark < minimum);
     }
 
     /// <summary>
