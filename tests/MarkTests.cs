@@ -80,6 +80,7 @@ namespace CamEntry.Tests
             Assert.Equal("Invalid Mark", page.Text("GridView3_ctl02_lblmaxval"));
             Assert.Equal("Invalid Mark", page.Text("GridView3_ctl03_lblmaxval"));
             Assert.Null(page.Text("GridView3_ctl04_lblmaxval"));
+            Assert.EndsWith(">Student Name</th><th scope=\"col\">Unit Test 2</th>", Header(page));
             page.Click("btnclosepopup");
             Assert.Equal("0", page.Text("GridView2_ctl03_lblentered"));
         }
