@@ -19,5 +19,5 @@ mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/
 status=${PIPESTATUS[0]}
 total=$(grep -oE 'Total: [0-9]+' "$RUN_DIR/tests.out" | grep -oE '[0-9]+' || echo 0)
 failed=$(( $(grep -oE 'Errors: [0-9]+' "$RUN_DIR/tests.out" | grep -oE '[0-9]+' || echo 1) + $(grep -oE 'Failed: [0-9]+' "$RUN_DIR/tests.out" | grep -oE '[0-9]+' || echo 0) ))
-echo "$(( total - failed )) passed, $failed failed"
+echo "$(( total > failed ? total - failed : 0 )) passed, $failed failed"
 [ "$status" -eq 0 ] && [ "$failed" -eq 0 ] && [ "$total" -gt 0 ]
