@@ -430,7 +430,8 @@ public partial class Internal : System.Web.UI.Page
             + " from registration r, subject s where r.batch_year = @p0 and r.degree_code = @p1 and r.sections = @p2 and s.subject_no = @p4 order by r.roll_no",
             Batch, DegreeCode, Section, Semester, SubjectNo);
         List<DataRow> shown = tests.AsEnumerable().ToList();
-        string[] joined = { string.Join(",", shown.Select(test => test["exam_code"])), string.Join(",", shown.Select(test => MarkText(test["max_mark"]))), string.Join(",", shown.Select(test => MarkText(test["min_mark"]))) };
+        int[] exams = shown.Select(test => (int)test["exam_code"]).ToArray();
+        string[] joined = { string.Join(",", exams), string.Join(",", shown.Select(test => MarkText(test["max_mark"]))), string.Join(",", shown.Select(test => MarkText(test["min_mark"]))) };
         foreach (string column in new[] { "examcode", "maxmrk", "minmrk", "retest" }.Concat(Enumerable.Range(0, 10).Select(i => Numbered("test", i))))
             sheet.Columns.Add(column);
         foreach (DataRow row in sheet.Rows)
@@ -440,12 +441,12 @@ public partial class Internal : System.Web.UI.Page
             row["minmrk"] = joined[2];
         }
         Dictionary<string, DataRow> byRoll = sheet.AsEnumerable().ToDictionary(row => (string)row["rollno"]);
-        foreach (DataRow mark in Select("select exam_code, roll_no, marks_obtained, retest_marks from result where exam_code = any(@p0)", ShownExams).Rows)
+        foreach (DataRow mark in Select("select exam_code, roll_no, marks_obtained, retest_marks from result where exam_code = any(@p0)", exams).Rows)
         {
             DataRow row;
             if (!byRoll.TryGetValue((string)mark["roll_no"], out row))
                 continue;
-            int index = Array.IndexOf(ShownExams, (int)mark["exam_code"]);
+            int index = Array.IndexOf(exams, (int)mark["exam_code"]);
             row[Numbered("test", index)] = MarkText(mark["marks_obtained"]);
             if (index == 0)
                 row["retest"] = MarkText(mark["retest_marks"]);
