@@ -399,7 +399,6 @@ public partial class Internal : System.Web.UI.Page
             lbltab.Text = ddlstaffname.SelectedValue == "-1" ? "" : "Staff : " + ddlstaffname.SelectedItem.Text;
             lblsubtstdet.Text = ((Label)ticked[0].FindControl("lblsubdet")).Text;
             divPopSpread.Visible = fpmarkexcel.Visible = btn_import.Visible = true;
-            GridView3.PageIndex = 0;
             BindMarks();
         }
     }

@@ -118,9 +118,9 @@ namespace CamEntry.Tests
         [Fact]
         public void TheSheetPagesTheSectionAsAsked()
         {
-            Browser page = Sheet(0, 1).Change("DropDownListpage", "20");
+            Browser page = ChoiceTests.Subject(0).Change("DropDownListpage", "20").Post("GridView2$ctl03$cbcell_1", "on").Click("btnok");
             Assert.Equal(12, page.Names("txttest").Count);
-            page.Change("DropDownListpage", "10").Change("TextBoxother", "2");
+            page.Click("btnclosepopup").Change("DropDownListpage", "10").Change("TextBoxother", "2").Post("GridView2$ctl03$cbcell_1", "on").Click("btnok");
             Assert.Equal(new[] { "24CS011", "24CS012" }, new[] { 2, 3 }.Select(row => page.Text("GridView3_ctl0" + row + "_lblrollno")));
             Assert.Equal("Total Students : 12  Pages : 2", page.Text("Buttontotal").Replace("\u00a0", " "));
         }
