@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds CAM Entry and serves it on 127.0.0.1: PostgreSQL, fastcgi-mono-server4 and nginx.
-# Ctrl-C (or TERM) stops all three. WEB_PORT, FCGI_PORT, DB_PORT and RUN_DIR choose where it runs;
-# test.sh uses them to run its own copy beside this one.
+# Ctrl-C (or TERM, or closing its terminal) stops all three. WEB_PORT, FCGI_PORT, DB_PORT and
+# RUN_DIR choose where it runs; test.sh uses them to run its own copy beside this one.
 set -euo pipefail
 cd "$(dirname "$0")"
 WEB_PORT=${WEB_PORT:-8080}
@@ -78,6 +78,6 @@ stop() {
     runuser -u postgres -- "$PG/pg_ctl" -D "$RUN/pgdata" -m fast stop >/dev/null || true
     exit 0
 }
-trap stop INT TERM
+trap stop INT TERM HUP
 echo "http://127.0.0.1:$WEB_PORT/MarkMod/Internal.aspx"
 wait

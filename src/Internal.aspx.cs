@@ -311,6 +311,7 @@ public partial class Internal : System.Web.UI.Page
                 DropDownListpage.Items.Add(size);
         GridView3.PageSize = int.Parse(DropDownListpage.SelectedValue);
         GridView3.PageIndex = 0;
+        TextBoxother.Text = "";
         ShowTotal();
     }
 
@@ -470,7 +471,7 @@ public partial class Internal : System.Web.UI.Page
             mins[i].Text = used ? MarkText(tests.Rows[i]["min_mark"]) : "";
             maxes[i].Text = used ? MarkText(tests.Rows[i]["max_mark"]) : "";
         }
-        tstnameget.Text = string.Join(",", tests.AsEnumerable().Select(test => test["criteria"]));
+        tstnameget.Text = string.Join("\n", tests.AsEnumerable().Select(test => test["criteria"]));
         GridView3.AllowPaging = true;
         GridView3.PagerSettings.Visible = false;
         GridView3.DataSource = MarkSheet(tests);
@@ -480,7 +481,7 @@ public partial class Internal : System.Web.UI.Page
 
     protected void gridview3_databound(object sender, EventArgs e)
     {
-        string[] names = tstnameget.Text.Split(',');
+        string[] names = tstnameget.Text.Split('\n');
         for (int i = 0; i < 10; i++)
         {
             GridView3.Columns[5 + i].Visible = i < 5 && i < names.Length;
@@ -621,6 +622,7 @@ public partial class Internal : System.Web.UI.Page
     {
         GridView3.PageSize = int.Parse(DropDownListpage.SelectedValue);
         GridView3.PageIndex = 0;
+        TextBoxother.Text = "";
         ShowTotal();
         if (divPopSpread.Visible)
             BindMarks();
@@ -680,12 +682,27 @@ public partial class Internal : System.Web.UI.Page
             return;
         }
         DataTable tests = ShownTests();
-        ISheet sheet = WorkbookFactory.Create(fpmarkexcel.FileContent).GetSheetAt(0);
+        ISheet sheet;
+        try
+        {
+            sheet = WorkbookFactory.Create(fpmarkexcel.FileContent).GetSheetAt(0);
+        }
+        catch (Exception)
+        {
+            Alert("Please Select an Excel File");
+            return;
+        }
         DataFormatter formatter = new DataFormatter(Invariant);
-        IRow header = sheet.GetRow(sheet.FirstRowNum);
+        // An empty sheet reads as a header row without titles.
+        IRow header = sheet.GetRow(sheet.FirstRowNum) ?? sheet.CreateRow(sheet.FirstRowNum);
         Func<string, int> column = title => header.Cells.Where(cell => string.Equals(formatter.FormatCellValue(cell).Trim(), title, StringComparison.OrdinalIgnoreCase)).Select(cell => cell.ColumnIndex).DefaultIfEmpty(-1).First();
         int rollColumn = column("Roll No");
         int[] testColumns = tests.AsEnumerable().Select(test => column((string)test["criteria"])).ToArray();
+        if (rollColumn < 0 || testColumns.All(test => test < 0))
+        {
+            Alert("No Roll No column or no column of the shown tests: nothing was imported");
+            return;
+        }
         HashSet<string> rolls = new HashSet<string>(MarkSheet(tests).AsEnumerable().Select(row => (string)row["rollno"]));
         List<Dictionary<string, decimal?>> marks = testColumns.Select(test => new Dictionary<string, decimal?>()).ToList();
         List<string> invalid = new List<string>();
@@ -709,7 +726,7 @@ public partial class Internal : System.Web.UI.Page
         }
         if (invalid.Count > 0)
         {
-            Alert("Invalid marks or roll numbers for " + string.Join(", ", invalid) + ": nothing was imported");
+            Alert("Invalid marks or roll numbers for " + Server.HtmlEncode(string.Join(", ", invalid)) + ": nothing was imported");
             return;
         }
         SaveMarks(marks, new Dictionary<string, decimal?>());

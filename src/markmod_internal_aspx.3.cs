@@ -559,10 +559,10 @@ namespace ASP {
             // InvalidCastException.
             Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // DisplayIndex is zero-based, so adding one makes the serial column start at 1: the
-            // first displayed row shows "1", the tenth shows "10". It follows display position,
-            // not any field of the data item, so numbering stays continuous after sorting or
-            // paging because it counts rows as rendered.
-            target.Text = System.Convert.ToString((Container.DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
+            // first displayed row shows "1", the tenth shows "10". The rows of the earlier pages
+            // are added to it, not any field of the data item, so numbering stays continuous
+            // after paging: the first row of page 2 at ten rows a page shows "11".
+            target.Text = System.Convert.ToString((this.GridView3.PageIndex * this.GridView3.PageSize + Container.DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]

@@ -68,6 +68,18 @@ namespace CamEntry.Tests
         }
 
         [Fact]
+        public void ImportOfAFileWithoutTheExportsLayoutSavesNothing()
+        {
+            Browser page = MarkTests.Sheet(2, 2).Post(Tuple.Create("fpmarkexcel", "marks.csv", System.Text.Encoding.UTF8.GetBytes("Roll No,CAT 2\n24CS005,40\n")), "btn_import", "Import");
+            Assert.Equal("Please Select an Excel File", page.Alert());
+            page.Post(Tuple.Create("fpmarkexcel", "marks.xls", Workbook(new HSSFWorkbook(), new[] { "Register", "CAT 2" }, new[] { "24CS005", "40" })), "btn_import", "Import");
+            Assert.Equal("No Roll No column or no column of the shown tests: nothing was imported", page.Alert());
+            page.Post(Tuple.Create("fpmarkexcel", "marks.xlsx", Workbook(new XSSFWorkbook())), "btn_import", "Import");
+            Assert.Equal("No Roll No column or no column of the shown tests: nothing was imported", page.Alert());
+            Assert.DoesNotContain("value=", page.Input("GridView3_ctl06_txttest"));
+        }
+
+        [Fact]
         public void ImportWithAMarkAboveTheMaximumOrAnUnknownRollSavesNothing()
         {
             byte[] file = Workbook(new HSSFWorkbook(), new[] { "Roll No", "CAT 1" }, new[] { "24CS001", "60" }, new[] { "24CS003", "30" }, new[] { "24XX999", "10" });

@@ -91,6 +91,7 @@ namespace CamEntry.Tests
             Browser page = Sheet(2, 0).Post(Box(0), "15").Click("Save").Click("Delete");
             Assert.Equal("Deleted Successfully", page.Alert());
             Assert.Equal("", Value(page, 0));
+            Assert.EndsWith(">Student Name</th><th scope=\"col\">Quiz, Unit 1</th>", Header(page));
             page.Click("btnclosepopup");
             Assert.Equal("0", page.Text("GridView2_ctl02_lblentered"));
         }
@@ -118,10 +119,11 @@ namespace CamEntry.Tests
         [Fact]
         public void TheSheetPagesTheSectionAsAsked()
         {
-            Browser page = ChoiceTests.Subject(0).Change("DropDownListpage", "20").Post("GridView2$ctl03$cbcell_1", "on").Click("btnok");
+            Browser page = ChoiceTests.Subject(0).Change("TextBoxother", "2").Change("DropDownListpage", "20").Post("GridView2$ctl03$cbcell_1", "on").Click("btnok");
             Assert.Equal(12, page.Names("txttest").Count);
             page.Click("btnclosepopup").Change("DropDownListpage", "10").Change("TextBoxother", "2").Post("GridView2$ctl03$cbcell_1", "on").Click("btnok");
             Assert.Equal(new[] { "24CS011", "24CS012" }, new[] { 2, 3 }.Select(row => page.Text("GridView3_ctl0" + row + "_lblrollno")));
+            Assert.Equal("11", page.Text("GridView3_ctl02_lbl_sno"));
             Assert.Equal("Total Students : 12  Pages : 2", page.Text("Buttontotal").Replace("\u00a0", " "));
         }
 
