@@ -706,7 +706,7 @@ public partial class Internal : System.Web.UI.Page
         HashSet<string> rolls = new HashSet<string>(MarkSheet(tests).AsEnumerable().Select(row => (string)row["rollno"]));
         List<Dictionary<string, decimal?>> marks = testColumns.Select(test => new Dictionary<string, decimal?>()).ToList();
         List<string> invalid = new List<string>();
-        for (int r = sheet.FirstRowNum + 1; r <= sheet.LastRowNum && rollColumn >= 0; r++)
+        for (int r = sheet.FirstRowNum + 1; r <= sheet.LastRowNum; r++)
         {
             IRow row = sheet.GetRow(r);
             string roll = row == null ? "" : formatter.FormatCellValue(row.GetCell(rollColumn)).Trim();
