@@ -9,13 +9,13 @@ namespace ASP
         /// Fills the editable Test6 box in each row with the row's "test6" value.
         /// </summary>
         public void __DataBinding__control184(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.TextBox Container = ((System.Web.UI.WebControls.TextBox)(sender));
-            System.Object BindContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
+            System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval throws if the data item has no "test6" field, and a database null becomes an
             // empty string. The value is formatted with the request's current culture, so the
             // decimal separator follows that culture, while the filter on this box only lets dots
             // be typed.
-            Container.Text = System.Convert.ToString(Eval("test6"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(Eval("test6"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -274,11 +274,11 @@ namespace ASP
         }
         
         public void __DataBinding__control189(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Container = ((System.Web.UI.WebControls.Label)(sender));
-            System.Object BindContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval throws if the data item has no "test7" field, and a database null becomes an
             // empty string.
-            Container.Text = System.Convert.ToString(Eval("test7"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(Eval("test7"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -344,9 +344,9 @@ namespace ASP
         }
         
         public void __DataBinding__control190(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.TextBox Container = ((System.Web.UI.WebControls.TextBox)(sender));
-            System.Object BindContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
-            Container.Text = System.Convert.ToString(Eval("test7"), System.Globalization.CultureInfo.CurrentCulture);
+            System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("test7"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -583,9 +583,9 @@ namespace ASP
         }
         
         public void __DataBinding__control195(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Container = ((System.Web.UI.WebControls.Label)(sender));
-            System.Object BindContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
-            Container.Text = System.Convert.ToString(Eval("test8"), System.Globalization.CultureInfo.CurrentCulture);
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("test8"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -650,9 +650,9 @@ namespace ASP
         }
         
         public void __DataBinding__control196(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.TextBox Container = ((System.Web.UI.WebControls.TextBox)(sender));
-            System.Object BindContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
-            Container.Text = System.Convert.ToString(Eval("test8"), System.Globalization.CultureInfo.CurrentCulture);
+            System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("test8"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -884,9 +884,9 @@ namespace ASP
         }
         
         public void __DataBinding__control201(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Container = ((System.Web.UI.WebControls.Label)(sender));
-            System.Object BindContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
-            Container.Text = System.Convert.ToString(Eval("test9"), System.Globalization.CultureInfo.CurrentCulture);
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("test9"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -960,9 +960,9 @@ namespace ASP
         }
         
         public void __DataBinding__control202(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.TextBox Container = ((System.Web.UI.WebControls.TextBox)(sender));
-            System.Object BindContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
-            Container.Text = System.Convert.ToString(Eval("test9"), System.Globalization.CultureInfo.CurrentCulture);
+            System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("test9"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -1194,9 +1194,9 @@ namespace ASP
         }
         
         public void __DataBinding__control207(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Container = ((System.Web.UI.WebControls.Label)(sender));
-            System.Object BindContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
-            Container.Text = System.Convert.ToString(Eval("retest"), System.Globalization.CultureInfo.CurrentCulture);
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("retest"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>
@@ -1262,9 +1262,9 @@ namespace ASP
         }
         
         public void __DataBinding__control208(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.TextBox Container = ((System.Web.UI.WebControls.TextBox)(sender));
-            System.Object BindContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
-            Container.Text = System.Convert.ToString(Eval("retest"), System.Globalization.CultureInfo.CurrentCulture);
+            System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("retest"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         /// <summary>

@@ -666,14 +666,14 @@ namespace ASP {
         }
         
         public void @__DataBinding__control5(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label;
-            Label = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.WebControls.Label target;
+            target = ((System.Web.UI.WebControls.Label)(sender));
             System.Web.UI.IDataItemContainer Container;
-            Container = ((System.Web.UI.IDataItemContainer)(Label.BindingContainer));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // DisplayIndex is the row's position among the rows shown, so the first row reads 1.
             // With paging the count restarts on every page, so the first row of page 2 also reads
             // 1.
-            Label.Text = System.Convert.ToString((Container.DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString((Container.DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
