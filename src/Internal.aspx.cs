@@ -463,7 +463,7 @@ public partial class Internal : System.Web.UI.Page
         Label[] mins = { textboxmin, textboxmin1, textboxmin2, textboxmin3, textboxmin4 };
         Label[] maxCaptions = { lblmk, lblmk1, lblmk2, lblmk3, lblmk4 };
         Label[] maxes = { txttestbox, txttestbox1, txttestbox2, txttestbox3, txttestbox4 };
-        for (int i = 0; i < 5; i++)
+        for (int i = 0; i < heads.Length; i++)
         {
             bool used = i < tests.Rows.Count;
             heads[i].Visible = minCaptions[i].Visible = mins[i].Visible = maxCaptions[i].Visible = maxes[i].Visible = used;

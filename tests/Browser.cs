@@ -142,7 +142,7 @@ namespace CamEntry.Tests
                 .Select(option => option.Groups[1].Value + "=" + WebUtility.HtmlDecode(option.Groups[2].Value)).ToList();
         }
 
-        /// <summary>Whether the alert popup shows this message.</summary>
+        /// <summary>The message of the alert popup, or null when it is not shown.</summary>
         public string Alert()
         {
             return Html.Contains("id=\"ctl00_MainContent_divPopAlert\"") ? Text("lblAlertMsg") : null;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace CamEntry.Tests
 {
-    /// <summary>Choosing the class and the subject: jobs J2, J3, J4, J12 and J13.</summary>
+    /// <summary>Choosing the class and the subject: the lists, Go, the subject, its test groups and mark attendance.</summary>
     public class ChoiceTests
     {
         /// <summary>Batch 2024, B.E., Computer Science, semester 3, with the section chosen but Go not yet pressed.</summary>

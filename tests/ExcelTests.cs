@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CamEntry.Tests
 {
-    /// <summary>Export to and import from Excel: jobs J8 and J9.</summary>
+    /// <summary>Export to and import from Excel.</summary>
     public class ExcelTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CamEntry.Tests
 {
-    /// <summary>The mark sheet: jobs J5, J6, J7, J10, J11 and J14.</summary>
+    /// <summary>The mark sheet: Ok, Save, Delete, closing it, Re-Test and paging.</summary>
     public class MarkTests
     {
         /// <summary>The mark sheet of the ticked tests (rows of the test list) of a subject of section A.</summary>
