@@ -3,9 +3,6 @@
 namespace ASP
 {
     
-    /// <summary>
-    ///markmod_internal 
-    /// </summary>
     public partial class markmod_internal_aspx : Internal, System.Web.IHttpHandler {
         
         #line hidden
